@@ -1,0 +1,11 @@
+using FelineGrimaceScale.Resources.Localization;
+
+namespace FelineGrimaceScale.ViewModels;
+
+public class UniteMoustacheViewModel : BaseViewModel
+{
+    public UniteMoustacheViewModel()
+    {
+        Title = UniteMoustache.Title;
+    }
+}

@@ -1,0 +1,11 @@
+using FelineGrimaceScale.Resources.Localization;
+
+namespace FelineGrimaceScale.ViewModels;
+
+public class UniteMuseliereViewModel : BaseViewModel
+{
+    public UniteMuseliereViewModel()
+    {
+        Title = UniteMuseliere.Title;
+    }
+}

@@ -1,0 +1,11 @@
+using FelineGrimaceScale.Resources.Localization;
+
+namespace FelineGrimaceScale.ViewModels;
+
+public class UniteOreilleViewModel : BaseViewModel
+{
+    public UniteOreilleViewModel()
+    {
+        Title = UniteOreille.Title;
+    }
+}

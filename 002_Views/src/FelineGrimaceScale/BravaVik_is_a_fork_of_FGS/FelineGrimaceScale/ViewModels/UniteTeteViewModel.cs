@@ -1,0 +1,11 @@
+using FelineGrimaceScale.Resources.Localization;
+
+namespace FelineGrimaceScale.ViewModels;
+
+public class UniteTeteViewModel : BaseViewModel
+{
+    public UniteTeteViewModel()
+    {
+        Title = UniteTete.Title;
+    }
+}

@@ -1,0 +1,19 @@
+using FelineGrimaceScale.Resources.Localization;
+using FelineGrimaceScale.ViewModels;
+
+namespace FelineGrimaceScale.Views;
+
+public partial class ConnaissanceReponse8Page : ContentPage
+{
+    public ConnaissanceReponse8Page()
+    {
+        InitializeComponent();
+    }
+
+    protected override void OnSizeAllocated(double width, double height)
+    {
+        base.OnSizeAllocated(width, height);
+        imageReponse.WidthRequest = width - 20;
+        imageReponse.HeightRequest = width - 20;
+    }
+}

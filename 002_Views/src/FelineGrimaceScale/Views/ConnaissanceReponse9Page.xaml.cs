@@ -1,0 +1,19 @@
+using FelineGrimaceScale.ViewModels;
+
+namespace FelineGrimaceScale.Views;
+
+public partial class ConnaissanceReponse9Page : ContentPage
+{
+  public ConnaissanceReponse9Page()
+  {
+    InitializeComponent();
+  }
+
+  protected override void OnSizeAllocated(double width, double height)
+  {
+    base.OnSizeAllocated(width, height);
+
+    imageReponse.WidthRequest = width - 20;
+    imageReponse.HeightRequest = width - 20;
+  }
+}

@@ -1,0 +1,9 @@
+namespace FelineGrimaceScale.Views;
+
+public partial class EvalResultConfirmPage : ContentPage
+{
+  public EvalResultConfirmPage()
+  {
+    this.InitializeComponent();
+  }
+}

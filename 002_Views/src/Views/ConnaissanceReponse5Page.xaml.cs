@@ -1,0 +1,17 @@
+using FelineGrimaceScale.ViewModels;
+
+namespace FelineGrimaceScale.Views;
+
+public partial class ConnaissanceReponse5Page : ContentPage
+{
+	public ConnaissanceReponse5Page()
+	{
+        InitializeComponent();
+    }
+	protected override void OnSizeAllocated(double width, double height)
+	{
+		base.OnSizeAllocated(width, height);
+		imageReponse.WidthRequest = width - 20;
+		imageReponse.HeightRequest = width - 20;
+	}
+}
