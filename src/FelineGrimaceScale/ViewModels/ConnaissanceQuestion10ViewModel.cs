@@ -9,7 +9,7 @@ namespace FelineGrimaceScale.ViewModels
         public ConnaissanceQuestion10ViewModel(Page page)
             : base(page, nameof(Views.ConnaissanceReponse10Page))
         {
-            Title = Resources.Localization.ConnaissanceQuestion9.Title;
+            Title = Resources.Localization.ConnaissanceQuestion10.Title;
         }
     }
 }

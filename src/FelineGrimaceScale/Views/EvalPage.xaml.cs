@@ -25,10 +25,6 @@ public partial class EvalPage : ContentPage
         var introNextButton = new Button { Text = "Suivant" };
         introNextButton.SetBinding(Button.CommandProperty, "Intro.NextCommand");
 
-        var teteSection = new VerticalStackLayout { Spacing = 10 };
-        teteSection.SetBinding(VisualElement.IsVisibleProperty, nameof(EvalViewModel.EvalTeteVisible));
-        teteSection.Add(CreateScoreOption("Tete", 0));
-
         Content = new ScrollView
         {
             Content = new VerticalStackLayout
@@ -43,7 +39,7 @@ public partial class EvalPage : ContentPage
                     CreateSection("Orbital", nameof(EvalViewModel.EvalOrbitalVisible)),
                     CreateSection("Museliere", nameof(EvalViewModel.EvalMuseliereVisible)),
                     CreateSection("Moustache", nameof(EvalViewModel.EvalMoustacheVisible)),
-                    teteSection
+                    CreateSection("Tete", nameof(EvalViewModel.EvalTeteVisible))
                 }
             }
         };

@@ -1,0 +1,9 @@
+namespace FelineGrimaceScale.Views;
+
+public partial class AboutPage : ContentPage
+{
+    public AboutPage()
+    {
+        InitializeComponent();
+    }
+}

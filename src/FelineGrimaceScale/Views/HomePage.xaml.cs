@@ -1,0 +1,9 @@
+namespace FelineGrimaceScale.Views;
+
+public partial class HomePage : ContentPage
+{
+    public HomePage()
+    {
+        InitializeComponent();
+    }
+}
