@@ -225,7 +225,7 @@ public static class NameScopeExtensions
 }
 
 /// <summary>A collection of child elements that parents what it holds.</summary>
-public class ElementCollection<T> : System.Collections.ObjectModel.Collection<T> where T : Element
+internal class ElementCollection<T> : System.Collections.ObjectModel.Collection<T> where T : Element
 {
     private readonly Element _owner;
 

@@ -302,8 +302,6 @@ namespace Microsoft.Maui.Controls
     {
         public static readonly BindableProperty TitleProperty = new(nameof(Title), typeof(string));
 
-        private readonly List<CommunityToolkit.Maui.Views.Popup> _popups = new();
-
         public string? Title
         {
             get => (string?)GetValue(TitleProperty);
@@ -313,9 +311,9 @@ namespace Microsoft.Maui.Controls
         public INavigation Navigation { get; } = new PageNavigation();
 
         /// <summary>The popups open over this page, newest last.</summary>
-        public IReadOnlyList<CommunityToolkit.Maui.Views.Popup> Popups => _popups;
+        public IReadOnlyList<CommunityToolkit.Maui.Views.Popup> Popups => OpenPopups;
 
-        internal List<CommunityToolkit.Maui.Views.Popup> OpenPopups => _popups;
+        internal List<CommunityToolkit.Maui.Views.Popup> OpenPopups { get; } = new();
 
         public Task DisplayAlert(string title, string message, string cancel) =>
             Phone.Current!.ShowAlert(title, message, cancel);

@@ -20,7 +20,7 @@ namespace Microsoft.Maui.Hosting
     {
         internal Func<Application>? CreateApplication { get; set; }
 
-        public MauiApp Build() => new(CreateApplication ?? throw new InvalidOperationException("UseMauiApp<TApp>() manque"));
+        public MauiApp Build() => new(CreateApplication!);
     }
 }
 
@@ -99,7 +99,7 @@ namespace Android.OS
 
 namespace Android.Runtime
 {
-    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
+    public enum JniHandleOwnership { DoNotTransfer = 0 }
 
     public static class ResourceIdManager
     {

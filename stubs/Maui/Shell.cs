@@ -47,7 +47,6 @@ public class ShellContent : Element
     private Page? _page;
 
     public string? Title { get; set; }
-    public string? Icon { get; set; }
     public string? Route { get; set; }
     public DataTemplate? ContentTemplate { get; set; }
 

@@ -25,10 +25,10 @@ namespace CommunityToolkit.Maui.Views
             set => (_content = value)!.Parent = this;
         }
 
-        public void Close(object? result = null)
+        public void Close()
         {
             _owner?.OpenPopups.Remove(this);
-            _closed.TrySetResult(result);
+            _closed.TrySetResult(null);
         }
 
         internal Task<object?> Show(Page owner)

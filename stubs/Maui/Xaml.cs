@@ -8,7 +8,7 @@ using Microsoft.Maui.Graphics;
 
 namespace Microsoft.Maui.Controls.Xaml;
 
-public enum XamlCompilationOptions { Skip = 1, Compile = 2 }
+public enum XamlCompilationOptions { Compile = 2 }
 
 [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Module | AttributeTargets.Class)]
 public sealed class XamlCompilationAttribute : Attribute

@@ -13,7 +13,7 @@ public class EvalResultConfirmViewModel : BaseViewModel
         NewCommand = new Command(async () =>
         {
             await Shell.Current.GoToAsync($"//{nameof(Views.EvalPage)}");
-            ((EvalViewModel)Shell.Current.CurrentPage.BindingContext).Nouvelle();
+            ((EvalViewModel)Shell.Current.CurrentPage.BindingContext!).Nouvelle();
         });
     }
 
