@@ -29,7 +29,7 @@ public class Telephone : IPhone
     public EmailMessage? DernierCourriel { get; private set; }
     public List<ShareRequestBase> Partages { get; } = new();
 
-    public static Shell Shell => Shell.Current;
+    private static Shell Shell => Shell.Current;
 
     public void Demarrer()
     {
