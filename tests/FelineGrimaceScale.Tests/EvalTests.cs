@@ -40,7 +40,7 @@ public class EvalTests : TestsTelephone
         Evaluer(Executer, 0, 1, 0, 1, 1);
         Assert.Equal(EvalResult.ActionsProposeTexte3Moins, Resultat.ActionsProposeTexte);
 
-        Executer("back", "choose Tete 2", "press 3");
+        Executer("back", "choose Tete 2", "press 2");
         Assert.Equal("4/10", Resultat.ResultatTotal);
         Assert.Equal(EvalResult.ActionsProposeTexte4Plus, Resultat.ActionsProposeTexte);
     }
@@ -49,10 +49,12 @@ public class EvalTests : TestsTelephone
     public void Precedent_RevientDUneEtape_AvecLeChoixGarde()
     {
         DemarrerEtAccepter();
-        Executer("tab 3", "press 1", "choose Oreille 2", "press 3");
+        Executer("tab 3", "press 1", "choose Oreille 2", "press 2");
         Assert.StartsWith($"== {UniteOrbital.Title} ==", Telephone.Ecran());
+        // Le « Suivant » de l'introduction n'est plus à l'écran : seuls ceux de l'étape sont numérotés
+        Assert.Contains("[1] <Précédent>   [2] <Suivant>", Telephone.Ecran());
 
-        Executer("press 2");
+        Executer("press 1");
 
         var ecran = Telephone.Ecran();
         Assert.StartsWith($"== {UniteOreille.Title} ==", ecran);
@@ -61,7 +63,7 @@ public class EvalTests : TestsTelephone
     }
 
     /// <summary>
-    /// Du début de l'onglet Évaluation : un score par étape, puis « Suivant » (n° 3; n° 2 : « Précédent »).
+    /// Du début de l'onglet Évaluation : un score par étape, puis « Suivant » (n° 2; n° 1 : « Précédent »).
     /// </summary>
     internal static void Evaluer(Action<string[]> executer, params int[] scores)
     {
@@ -69,7 +71,7 @@ public class EvalTests : TestsTelephone
         var etapes = new[] { "Oreille", "Orbital", "Museliere", "Moustache", "Tete" };
         for (var etape = 0; etape < etapes.Length; etape++)
         {
-            executer([$"choose {etapes[etape]} {scores[etape]}", "press 3"]);
+            executer([$"choose {etapes[etape]} {scores[etape]}", "press 2"]);
         }
     }
 }

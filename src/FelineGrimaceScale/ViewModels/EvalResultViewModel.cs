@@ -22,9 +22,9 @@ public class EvalResultViewModel : BaseViewModel
     {
         Title = EvalResult.Title;
 
-        PickPhotoCommand = new Command(async () => await ChoisirPhoto(MediaPicker.PickPhotoAsync,
+        PickPhotoCommand = new Command(async () => await ChoisirPhoto(() => MediaPicker.PickPhotoAsync(),
             EvalResult.PickPhotoFeatureNotSupportedException, EvalResult.PickPhotoPermissionException));
-        CaptureImageCommand = new Command(async () => await ChoisirPhoto(MediaPicker.CapturePhotoAsync,
+        CaptureImageCommand = new Command(async () => await ChoisirPhoto(() => MediaPicker.CapturePhotoAsync(),
             EvalResult.CaptureImageFeatureNotSupportedException, EvalResult.CaptureImagePermissionException));
         ShareCommand = new Command(ShareCommandExecute);
         ShareTeamCommand = new Command(ShareTeamCommandExecute);

@@ -37,6 +37,7 @@ public class EvalViewModel : BaseViewModel
     public EvalEtapeViewModel Moustache { get; }
     public EvalEtapeViewModel Tete { get; }
 
+    public bool EvalIntroVisible => _etape == 0;
     public bool EvalOreilleVisible => _etape == 1;
     public bool EvalOrbitalVisible => _etape == 2;
     public bool EvalMuseliereVisible => _etape == 3;
@@ -59,6 +60,7 @@ public class EvalViewModel : BaseViewModel
     {
         _etape = etape;
         Title = Titres[etape];
+        OnPropertyChanged(nameof(EvalIntroVisible));
         OnPropertyChanged(nameof(EvalOreilleVisible));
         OnPropertyChanged(nameof(EvalOrbitalVisible));
         OnPropertyChanged(nameof(EvalMuseliereVisible));

@@ -24,6 +24,7 @@ public partial class EvalPage : ContentPage
 
         var introNextButton = new Button { Text = "Suivant" };
         introNextButton.SetBinding(Button.CommandProperty, "Intro.NextCommand");
+        introNextButton.SetBinding(VisualElement.IsVisibleProperty, nameof(EvalViewModel.EvalIntroVisible));
 
         Content = new ScrollView
         {
