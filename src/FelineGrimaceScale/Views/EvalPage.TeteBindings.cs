@@ -5,33 +5,33 @@ namespace FelineGrimaceScale.Views;
 
 public partial class EvalPage : ContentPage
 {
-    static void kv(EvalViewModel b, bool d) { if (b is EvalViewModel { Tete: { } e }) e.Eval0 = d; }
-    static object kw(EvalViewModel b) => b;
-    static object kx(EvalViewModel b) => b.Tete;
-    static (bool x, bool y) ky(EvalViewModel b) {
-        if (b is EvalViewModel { Tete: { } e }) return (e.Eval1, true);
+    static void SetTeteEval0(EvalViewModel viewModel, bool value) { if (viewModel is { Tete: { } tete }) tete.Eval0 = value; }
+    static object TeteEval0Source(EvalViewModel viewModel) => viewModel;
+    static object TeteEval0Etape(EvalViewModel viewModel) => viewModel.Tete;
+    static (bool value, bool success) GetTeteEval1(EvalViewModel viewModel) {
+        if (viewModel is { Tete: { } tete }) return (tete.Eval1, true);
         return default;
     }
-    static void kz(EvalViewModel b, bool d) { if (b is EvalViewModel { Tete: { } e }) e.Eval1 = d; }
-    static object la(EvalViewModel b) => b;
-    static object lb(EvalViewModel b) => b.Tete;
-    static (bool x, bool y) lc(EvalViewModel b) {
-        if (b is EvalViewModel { Tete: { } e }) return (e.Eval2, true);
+    static void SetTeteEval1(EvalViewModel viewModel, bool value) { if (viewModel is { Tete: { } tete }) tete.Eval1 = value; }
+    static object TeteEval1Source(EvalViewModel viewModel) => viewModel;
+    static object TeteEval1Etape(EvalViewModel viewModel) => viewModel.Tete;
+    static (bool value, bool success) GetTeteEval2(EvalViewModel viewModel) {
+        if (viewModel is { Tete: { } tete }) return (tete.Eval2, true);
         return default;
     }
-    static void ld(EvalViewModel b, bool d) { if (b is EvalViewModel { Tete: { } e }) e.Eval2 = d; }
-    static object le(EvalViewModel b) => b;
-    static object lf(EvalViewModel b) => b.Tete;
-    static (ICommand x, bool y) lg(EvalViewModel b) {
-        if (b is EvalViewModel { Tete: { } e }) return (e.PreviousCommand, true);
+    static void SetTeteEval2(EvalViewModel viewModel, bool value) { if (viewModel is { Tete: { } tete }) tete.Eval2 = value; }
+    static object TeteEval2Source(EvalViewModel viewModel) => viewModel;
+    static object TeteEval2Etape(EvalViewModel viewModel) => viewModel.Tete;
+    static (ICommand value, bool success) GetTetePreviousCommand(EvalViewModel viewModel) {
+        if (viewModel is { Tete: { } tete }) return (tete.PreviousCommand, true);
         return default;
     }
-    static object lh(EvalViewModel b) => b;
-    static object li(EvalViewModel b) => b.Tete;
-    static (ICommand x, bool y) lj(EvalViewModel b) {
-        if (b is EvalViewModel { Tete: { } e }) return (e.NextCommand, true);
+    static object TetePreviousCommandSource(EvalViewModel viewModel) => viewModel;
+    static object TetePreviousCommandEtape(EvalViewModel viewModel) => viewModel.Tete;
+    static (ICommand value, bool success) GetTeteNextCommand(EvalViewModel viewModel) {
+        if (viewModel is { Tete: { } tete }) return (tete.NextCommand, true);
         return default;
     }
-    static object lk(EvalViewModel b) => b;
-    static object ll(EvalViewModel b) => b.Tete;
+    static object TeteNextCommandSource(EvalViewModel viewModel) => viewModel;
+    static object TeteNextCommandEtape(EvalViewModel viewModel) => viewModel.Tete;
 }
