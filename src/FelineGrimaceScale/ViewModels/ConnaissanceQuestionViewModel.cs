@@ -9,14 +9,14 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 	protected int? Oreilles;
 	private readonly Page _page;
 
-	private readonly ShellNavigationState _NextPage;
+	private readonly ShellNavigationState _nextPage;
 	protected int? Tete;
 	protected int? Yeux;
 
 	public ConnaissanceQuestionViewModel(Page page, ShellNavigationState? nextPage)
 	{
 		_page = page;
-		_NextPage = nextPage;
+		_nextPage = nextPage;
 
 		SendCommand = new Command(SendCommandExecute);
 
@@ -32,8 +32,8 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 		}
 		else
 		{
-			var oreilleValue = Oreilles + Yeux + Museau + Moustache + Tete;
-			await Shell.Current.GoToAsync($"{_NextPage.Location}?{nameof(ConnaissanceReponse1ViewModel.ResultTotal)}={oreilleValue}&{nameof(ConnaissanceReponse1ViewModel.Moustache)}={Moustache}&{nameof(ConnaissanceReponse1ViewModel.Museliere)}={Museau}&{nameof(ConnaissanceReponse1ViewModel.Tete)}={Tete}&{nameof(ConnaissanceReponse1ViewModel.Oreille)}={Oreilles}&{nameof(ConnaissanceReponse1ViewModel.Orbital)}={Yeux}");
+			var total = Oreilles + Yeux + Museau + Moustache + Tete;
+			await Shell.Current.GoToAsync($"{_nextPage.Location}?{nameof(ConnaissanceReponseViewModel.ResultTotal)}={total}&{nameof(ConnaissanceReponseViewModel.Moustache)}={Moustache}&{nameof(ConnaissanceReponseViewModel.Museliere)}={Museau}&{nameof(ConnaissanceReponseViewModel.Tete)}={Tete}&{nameof(ConnaissanceReponseViewModel.Oreille)}={Oreilles}&{nameof(ConnaissanceReponseViewModel.Orbital)}={Yeux}");
 		}
 	}
 
@@ -46,7 +46,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Moustache = 0;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -59,7 +59,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Moustache = 1;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -72,7 +72,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Moustache = 2;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -85,7 +85,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Museau = 0;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -98,7 +98,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Museau = 1;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -111,7 +111,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Museau = 2;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -124,7 +124,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Oreilles = 0;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -137,7 +137,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Oreilles = 1;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -150,7 +150,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Oreilles = 2;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -158,12 +158,10 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 	{
 		get
 		{
-			var oreilleValue = (Oreilles ?? 0) + (Yeux ?? 0) + (Museau ?? 0) + (Moustache ?? 0) + (Tete ?? 0);
-			return string.Format(Resources.Localization.ConnaissanceQuestion.ResultatTotal_0, oreilleValue.ToString());
+			var total = (Oreilles ?? 0) + (Yeux ?? 0) + (Museau ?? 0) + (Moustache ?? 0) + (Tete ?? 0);
+			return string.Format(Resources.Localization.ConnaissanceQuestion.ResultatTotal_0, total.ToString());
 		}
 	}
-
-	private string _resultatTotal = string.Empty;
 
 	public bool Tete0
 	{
@@ -174,7 +172,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Tete = 0;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -187,7 +185,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Tete = 1;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -200,7 +198,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Tete = 2;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -213,7 +211,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Yeux = 0;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -226,7 +224,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Yeux = 1;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 
@@ -239,7 +237,7 @@ public class ConnaissanceQuestionViewModel : BaseValidationViewModel
 			{
 				Yeux = 2;
 				OnPropertyChanged(nameof(ResultatTotal));
-			};
+			}
 		}
 	}
 }
